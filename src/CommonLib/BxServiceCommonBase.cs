@@ -1,0 +1,7 @@
+namespace BxServiceCommon
+{
+    public class BxServiceCommonBase
+    {
+        public static string LISTSEPARATOR = "*#*";
+    }
+}
